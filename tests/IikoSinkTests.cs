@@ -44,14 +44,14 @@ namespace Plugin.Extension.Tests
             {
                 log.Verbose("verbose");
                 log.Debug("debug");
-                log.Information("info");
+                log.Information(error, "info");
                 log.Warning(error, "warning");
                 log.Error("error");
                 log.Error(error, "failed");
                 log.Fatal(error, "fatal");
             });
 
-            var expected = new[] { "WARN verbose", "WARN debug", "INFO info", "WARN warning", "ERROR error", "ERROR failed " + error, "WARN fatal", "" };
+            var expected = new[] { "WARN verbose", "WARN debug", "INFO info", error.ToString(), "WARN warning", error.ToString(), "ERROR error", "ERROR failed " + error, "ERROR fatal " + error, "" };
             Assert.Equal(string.Join(Environment.NewLine, expected), output);
         }
     }

@@ -16,23 +16,24 @@ namespace Plugin.Extension.LogEventSinks
         public void Emit(LogEvent logEvent)
         {
             var msg = logEvent.RenderMessage(_formatProvider);
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            var text = logEvent.Exception == null ? msg : msg + Environment.NewLine + logEvent.Exception;
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 Resto.Front.Api.PluginContext.Log.Error(msg, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 Resto.Front.Api.PluginContext.Log.Error(msg);
             }
             else if (logEvent.Level == LogEventLevel.Information)
             {
-                Resto.Front.Api.PluginContext.Log.Info(msg);
+                Resto.Front.Api.PluginContext.Log.Info(text);
             }
             else
             {
                 // Resto logging supports 3 log levels: Error, Info and Warn. So some of event levels will be
-                // downgraded to Warn, it's ok, better than skip something.
-                Resto.Front.Api.PluginContext.Log.Warn(msg);
+                // mapped to Warn, it's ok, better than skip something.
+                Resto.Front.Api.PluginContext.Log.Warn(text);
             }
         }
     }
