@@ -8,12 +8,12 @@ namespace Plugin.Extension
         public const int PluginLicenseModuleId = 21016318;
 
         /// <summary>
-        /// Пользователь с которым происходит работы при печати в кухне
+        /// Пользователь с которым происходит работа при печати в кухне
         /// </summary>
         public const string IikoUserPin = "USER_PIN_PLACEHOLDER";
 
         /// <summary>
-        /// URL для системы маркетирования ошибок
+        /// URL для системы мониторинга ошибок
         /// </summary>
         public const string SentryDsn = "https://SENTRY_KEY_PLACEHOLDER@sentry.braleria.example/49";
 
